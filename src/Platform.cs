@@ -1,0 +1,12 @@
+namespace PM.Settings
+{
+	public enum Platform
+	{
+		iOS,
+		tvOS,
+		Android,
+		Amazon,
+		Windows,
+		WebPlayer
+	}
+}
